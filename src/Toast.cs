@@ -28,7 +28,7 @@ public class Toast : MonoBehaviour {
 		actions[0] = new ActionScaleTo (1f, 1f, 1f, Interpolation.sine);
 	
 		actions[1] = new ActionRunnable (new Runnable(() => {
-			AdMobController.instansce.ShowInterstitial();
+			AdMobController.instance.ShowInterstitial();
 			// Unity defers the destroy to frame end, so the delegate below still runs.
 			Destroy(gameObject);
 			toastDelegate();
