@@ -14,7 +14,7 @@ public class Toast : MonoBehaviour {
 	/// </summary>
 	public static Toast make ()
 	{
-		GameObject obj = Instantiate (Resources.Load<GameObject>("Toast")) as GameObject;
+		GameObject obj = Instantiate (Resources.Load<GameObject>("Toast"));
 
 		return obj.GetComponent<Toast> ();
 	}

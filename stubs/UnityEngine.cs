@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace UnityEngine {
 	public class Object {
 		public string name;
-		public static Object Instantiate(Object original) { return original; }
+		public static T Instantiate<T>(T original) where T : Object { return original; }
 		public static void Destroy(Object obj, float t = 0) {}
 		public static void DontDestroyOnLoad(Object target) {}
 	}
